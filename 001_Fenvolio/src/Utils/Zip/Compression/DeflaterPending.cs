@@ -1,0 +1,12 @@
+namespace Fenvolio.Utils.Zip.Compression
+{
+    public class DeflaterPending : PendingBuffer
+    {
+        /// <summary>
+        /// Fixed capacity of 65536 (64 × 1024) for pending deflate output.
+        /// </summary>
+        public DeflaterPending() : base(65536)
+        {
+        }
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Fenvolio.Utils;
+
+namespace PostUninstallAction
+{
+    /// <summary>
+    /// Entry point of the post-uninstall step; each stage logs its own failure to the event log
+    /// instead of aborting the whole cleanup.
+    /// </summary>
+    class Program
+    {
+        static void Main(string[] args)
+        {
+
+            // Resetting Icon for My Qlippits Folder to default
+            Helper.ResetMyQlippitsFolderIcon(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\My Qlippits");
+
+            // Killing Processes
+            Helper.KillProcess("QlipBoardLauncher");
+            // Helper processes are stopped before the install folder is deleted, so their files
+            // are not held open during deletion.
+            Helper.KillProcess("QlipBoardHelper");
+            Helper.KillProcess("QlipBoard");
+
+            try
+            {
+                string filePath = (Application.StartupPath).Replace(@"\", @"\\")+ @"\\";
+
+                // Unregistration runs before the folder delete because it loads
+                // ContextMenuListener.dll from the startup folder.
+                UnregisterServer();
+
+                string ProgramPath = Application.StartupPath.ToString();
+
+                // The length check over 4 keeps a drive root such as "C:\" from being deleted
+                // recursively.
+                if (((ProgramPath != null) || (ProgramPath.Length > 0)) && (ProgramPath.Length > 4))
+                {
+                    if (Directory.Exists(ProgramPath))
+                    {
+                        string ImagesPath = ProgramPath + @"\Images";
+                        if (Directory.Exists(ImagesPath))
+                        {
+                            Directory.Delete(ImagesPath, true);
+                        }
+                        string logPath = ProgramPath + @"\log";
+                        if (Directory.Exists(logPath))
+                        {
+                            Directory.Delete(logPath, true);
+                        }
+                        string dbPath = ProgramPath + @"\db";
+                        if (Directory.Exists(logPath))
+                        {
+                            Directory.Delete(logPath, true);
+                        }
+                        if(Directory.Exists(ProgramPath))
+                        {
+                            // The recursive delete removes whatever subfolders remain, so any
+                            // failure here is caught and logged by the outer handler.
+                            Directory.Delete(ProgramPath, true); 
+                        }
+                        
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.WriteToEventLog(ex.Message + " : " + ex.StackTrace);
+            }
+
+        }
+        /// <summary>
+        /// Handles unregistration of our COM server.
+        /// </summary>
+        [ComUnregisterFunction]
+        static void UnregisterServer()
+        {
+            try
+            {
+                try
+                {
+                    // A missing or unloadable DLL is ignored so the registry cleanup below still
+                    // runs.
+                    Assembly assemblyCM = System.Reflection.Assembly.LoadFile(Application.StartupPath + "\\ContextMenuListener.dll");
+                    RegistrationServices regSrvCM = new RegistrationServices();
+                    regSrvCM.UnregisterAssembly(assemblyCM);
+                }catch
+                {}
+                RegistryKey rk = Registry.LocalMachine;
+                RegistryKey sk = rk.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Shell Extensions\\Approved", true);
+                // DeleteValue throws if the value or the Approved key is absent, which skips every
+                // step after it and goes straight to the outer log.
+                sk.DeleteValue("{2058F192-5308-4c49-83B2-7FC226644924}");
+                sk.Close();
+
+                DeleteContextMenuItem(".WMV");
+                DeleteContextMenuItem(".Jpeg");
+                DeleteContextMenuItem(".Png");
+                DeleteContextMenuItem(".Gif");
+                DeleteContextMenuItem(".Bmp");
+
+                 rk = Registry.LocalMachine;
+                 try
+                 {
+                     sk = rk.OpenSubKey("Software\\QuavoVex\\QlipBoard", true);
+                     // The stored version names the subkey to delete; the value is blanked first
+                     // so it no longer points at a removed key.
+                     string Version = sk.GetValue("CURRENTVERSION").ToString();
+                     sk.SetValue("CURRENTVERSION", "");
+                     // DeleteSubKey only succeeds when the version key has no child keys.
+                     rk.DeleteSubKey("Software\\QuavoVex\\QlipBoard\\" + Version);
+                 }
+                 catch
+                 { }
+
+                 rk.Close();
+                 
+
+            }
+            catch (Exception ex)
+            {
+                Helper.WriteToEventLog(ex.Message + " : " + ex.StackTrace);
+                
+            }
+        }
+       /// <summary>
+       /// Deletes context Menu from Explorer
+       /// </summary>
+       public static bool DeleteContextMenuItem(String Extension)
+       {
+           try
+           {
+               // Get classes root registry key.
+               RegistryKey rk = Registry.ClassesRoot;
+               RegistryKey y = rk.OpenSubKey(Extension, true);
+               // The extension's default value gives the ProgID whose shellex handlers hold the
+               // menu entry.
+               String Temp = (String)y.GetValue("");
+	
+	           // Get shellex\ContextMenuHandlers registry key.
+	           RegistryKey tempRk;
+                   
+               tempRk = rk.OpenSubKey(Temp + "\\shellex\\ContextMenuHandlers\\", true);
+	            
+               // With false as the second argument, an already missing entry is not treated as an
+               // error.
+               tempRk.DeleteSubKey("Import into QlipBoard" , false);
+
+           }
+           catch (Exception ex)
+           {
+               
+               Helper.WriteToEventLog(ex.Message + " : " + ex.StackTrace);
+           }
+            // The result is always true, even when a step failed and was logged.
+            return true;
+       }
+    }
+}
