@@ -1,3 +1,5 @@
+using ICSharpCode.SharpZipLib.Zip.Compression;
+
 namespace Fenvolio.Utils.Zip.Compression
 {
     public class DeflaterPending : PendingBuffer
