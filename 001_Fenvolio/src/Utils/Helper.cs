@@ -54,11 +54,12 @@ namespace Fenvolio.Utils
         }
 
         /// <summary>
-        /// A new, unique .jpg file path in the user's image folder.
+        /// A new, unique .jpg file path in the user's image folder, with the platform's separators,
+        /// since Image.Save under Mono does not map backslashes.
         /// </summary>
         public static string GetNewFileNameWithPath()
         {
-            return CApplicationData.UserImageDataPath + "\\" + Guid.NewGuid().ToString() + ".jpg";
+            return (CApplicationData.UserImageDataPath + "\\" + Guid.NewGuid().ToString() + ".jpg").Replace('\\', Path.DirectorySeparatorChar);
         }
 
         /// <summary>

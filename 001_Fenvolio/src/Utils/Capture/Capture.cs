@@ -142,10 +142,9 @@ namespace Fenvolio.Utils.Capture
             {
 
                 string[] emptyStringArray = null;
-                // This resets the stored handle, so the debug line below always logs zero. The
-                // window actually captured is hWnd.
+                // The stored handle is reset; the debug line logs hWnd, the window captured.
                 currentWindowHandle = IntPtr.Zero;
-                logger.Debug("Capturing image:" + filename + " Handle: " + currentWindowHandle);
+                logger.Debug("Capturing image:" + filename + " Handle: " + hWnd);
                 // Unlike the desktop capture, this call uses the handle passed in.
                 imageCapture.CaptureWindowToFile(filename, imageFormat, emptyStringArray, hWnd);
                

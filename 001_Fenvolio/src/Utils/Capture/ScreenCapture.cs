@@ -125,8 +125,7 @@ namespace Fenvolio.Utils.Capture
 
         #region Fields
         /// <summary>
-        /// CaptureWindow reads size and title from this field, not from its handle argument, so it
-        /// must be set before a capture.
+        /// The window of the latest capture.
         /// </summary>
         private IntPtr currentWindowHandle;
 
@@ -192,17 +191,16 @@ namespace Fenvolio.Utils.Capture
         /// <returns>Image Object</returns>
         public Image CaptureWindow(IntPtr handle, string[] controlsList)
         {
-            // The DC comes from handle, while width and height come from currentWindowHandle. When
-            // the two differ, the copy is sized by the latter.
+            // The DC, the size and the title all come from handle.
             IntPtr hdcSrc = ScreenCapture.User32.GetWindowDC(handle);
             ScreenCapture.User32.RECT windowRect = new ScreenCapture.User32.RECT();
-            ScreenCapture.User32.GetWindowRect(currentWindowHandle,ref windowRect);
+            ScreenCapture.User32.GetWindowRect(handle,ref windowRect);
             int width = windowRect.right - windowRect.left;
             int height = windowRect.bottom - windowRect.top;
             // GetWindowText copies at most 255 characters plus the terminator, so longer titles
             // are logged cut short.
             StringBuilder sb = new StringBuilder(256);
-            if (ScreenCapture.User32.GetWindowText(currentWindowHandle, sb, 256) > 0)
+            if (ScreenCapture.User32.GetWindowText(handle, sb, 256) > 0)
             {
                 Logger.Debug("Capture::Window Text : " + sb.ToString());
             }
@@ -344,7 +342,7 @@ namespace Fenvolio.Utils.Capture
         /// <param name="handle">Handle</param>
         public void CaptureWindowToFile(string filename, ImageFormat format, string[] controlsList, IntPtr handle)
         {
-            // Makes CaptureWindow read size and title from the same window it copies.
+            // Remembers the window of this capture.
             currentWindowHandle = handle;
             Image img = CaptureWindow(handle,controlsList);
             // The cast holds because CaptureWindow builds its result with FromHbitmap, which
