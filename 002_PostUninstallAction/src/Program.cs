@@ -54,9 +54,9 @@ namespace PostUninstallAction
                             Directory.Delete(logPath, true);
                         }
                         string dbPath = ProgramPath + @"\db";
-                        if (Directory.Exists(logPath))
+                        if (Directory.Exists(dbPath))
                         {
-                            Directory.Delete(logPath, true);
+                            Directory.Delete(dbPath, true);
                         }
                         if(Directory.Exists(ProgramPath))
                         {
@@ -93,9 +93,9 @@ namespace PostUninstallAction
                 {}
                 RegistryKey rk = Registry.LocalMachine;
                 RegistryKey sk = rk.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Shell Extensions\\Approved", true);
-                // DeleteValue throws if the value or the Approved key is absent, which skips every
-                // step after it and goes straight to the outer log.
-                sk.DeleteValue("{2058F192-5308-4c49-83B2-7FC226644924}");
+                // With false as the second argument, an already missing value is not treated as an
+                // error; a missing Approved key still goes straight to the outer log.
+                sk.DeleteValue("{2058F192-5308-4c49-83B2-7FC226644924}", false);
                 sk.Close();
 
                 DeleteContextMenuItem(".WMV");
