@@ -108,14 +108,22 @@ intptr_t GetWindowRect(intptr_t window, RECT *rect)
     return 1;
 }
 
+/* A form's handle is its client window, whose title is on its parent, Mono's whole window. */
 int GetWindowText(intptr_t window, char *text, int count)
 {
     char *name = NULL;
+    Window root, parent, *children = NULL;
+    unsigned int child_count;
 
     if (count <= 0 || !begin_x_calls())
         return 0;
     text[0] = '\0';
-    if (XFetchName(display, window, &name) && name != NULL) {
+    if (!XFetchName(display, window, &name) && XQueryTree(display, window, &root, &parent, &children, &child_count)) {
+        if (parent != root)
+            XFetchName(display, parent, &name);
+        XFree(children);
+    }
+    if (name != NULL) {
         strncpy(text, name, count - 1);
         text[count - 1] = '\0';
         XFree(name);

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Fenvolio.Narrator.Utils;
 using Fenvolio.Utils.Model;
 using log4net;
-using log4net.Appender;
 using log4net.Config;
 
 namespace Fenvolio.Utils
@@ -17,23 +16,16 @@ namespace Fenvolio.Utils
     public class Helper
     {
         /// <summary>
-        /// Configures log4net from the application's config file when not configured yet, and points
-        /// every file appender that has no file at log\Narrator.log under the startup folder.
+        /// Names log\Narrator.log under the startup folder in the log4net property LogFileName, which
+        /// the config's file appender takes its file from, then configures log4net from the
+        /// application's config file when not configured yet.
         /// </summary>
         public static void SetLogFileNameForNarrator()
         {
             if (!LogManager.GetRepository().Configured)
             {
+                GlobalContext.Properties["LogFileName"] = Path.Combine(Path.Combine(Application.StartupPath, "log"), "Narrator.log");
                 XmlConfigurator.Configure();
-            }
-            foreach (IAppender appender in LogManager.GetRepository().GetAppenders())
-            {
-                FileAppender fileAppender = appender as FileAppender;
-                if (fileAppender != null && string.IsNullOrEmpty(fileAppender.File))
-                {
-                    fileAppender.File = Path.Combine(Path.Combine(Application.StartupPath, "log"), "Narrator.log");
-                    fileAppender.ActivateOptions();
-                }
             }
         }
 
