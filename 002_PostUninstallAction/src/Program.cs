@@ -14,6 +14,14 @@ namespace PostUninstallAction
     /// </summary>
     class Program
     {
+        /// <summary>
+        /// Deletes the file or empty folder when Windows restarts, when given no new name.
+        /// </summary>
+        private const int MOVEFILE_DELAY_UNTIL_REBOOT = 0x4;
+
+        [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
+        private static extern bool MoveFileEx(string lpExistingFileName, string lpNewFileName, int dwFlags);
+
         static void Main(string[] args)
         {
 
@@ -60,9 +68,28 @@ namespace PostUninstallAction
                         }
                         if(Directory.Exists(ProgramPath))
                         {
-                            // The recursive delete removes whatever subfolders remain, so any
-                            // failure here is caught and logged by the outer handler.
-                            Directory.Delete(ProgramPath, true); 
+                            // The recursive delete removes all it can. This program and the DLLs it
+                            // has loaded stay in use until it exits, so what is left is deleted at
+                            // the next restart, each entry before the folder that holds it.
+                            try
+                            {
+                                Directory.Delete(ProgramPath, true); 
+                            }
+                            catch
+                            {
+                                string[] leftEntries = Directory.GetFileSystemEntries(ProgramPath, "*", SearchOption.AllDirectories);
+                                Array.Reverse(leftEntries);
+                                foreach (string entry in leftEntries)
+                                {
+                                    MoveFileEx(entry, null, MOVEFILE_DELAY_UNTIL_REBOOT);
+                                }
+                                // Without administrator rights nothing is scheduled, and the delete's
+                                // error goes to the outer log.
+                                if (!MoveFileEx(ProgramPath, null, MOVEFILE_DELAY_UNTIL_REBOOT))
+                                {
+                                    throw;
+                                }
+                            }
                         }
                         
                     }
@@ -94,9 +121,12 @@ namespace PostUninstallAction
                 RegistryKey rk = Registry.LocalMachine;
                 RegistryKey sk = rk.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Shell Extensions\\Approved", true);
                 // With false as the second argument, an already missing value is not treated as an
-                // error; a missing Approved key still goes straight to the outer log.
-                sk.DeleteValue("{2058F192-5308-4c49-83B2-7FC226644924}", false);
-                sk.Close();
+                // error; a missing Approved key is skipped too.
+                if (sk != null)
+                {
+                    sk.DeleteValue("{2058F192-5308-4c49-83B2-7FC226644924}", false);
+                    sk.Close();
+                }
 
                 DeleteContextMenuItem(".WMV");
                 DeleteContextMenuItem(".Jpeg");
@@ -112,6 +142,7 @@ namespace PostUninstallAction
                      // so it no longer points at a removed key.
                      string Version = sk.GetValue("CURRENTVERSION").ToString();
                      sk.SetValue("CURRENTVERSION", "");
+                     sk.Close();
                      // DeleteSubKey only succeeds when the version key has no child keys.
                      rk.DeleteSubKey("Software\\QuavoVex\\QlipBoard\\" + Version);
                  }
@@ -141,6 +172,7 @@ namespace PostUninstallAction
                // The extension's default value gives the ProgID whose shellex handlers hold the
                // menu entry.
                String Temp = (String)y.GetValue("");
+               y.Close();
 	
 	           // Get shellex\ContextMenuHandlers registry key.
 	           RegistryKey tempRk;
@@ -150,6 +182,7 @@ namespace PostUninstallAction
                // With false as the second argument, an already missing entry is not treated as an
                // error.
                tempRk.DeleteSubKey("Import into QlipBoard" , false);
+               tempRk.Close();
 
            }
            catch (Exception ex)
