@@ -233,8 +233,8 @@ namespace Fenvolio.Utils.Capture
         /// <param name="format">Image Format</param>
         public void CaptureWindowToFile(IntPtr handle, string filename, ImageFormat format)
         {
-            // This call is outside the try, so a failed capture reaches the caller; only resizing
-            // and saving errors are swallowed.
+            // This call is outside the try, so a failed capture reaches the caller unlogged;
+            // resizing and saving errors are logged first.
             Image img = this.CaptureWindow(handle, null);
 
             try
@@ -242,16 +242,22 @@ namespace Fenvolio.Utils.Capture
                 Bitmap bmpOrg = (Bitmap)img;
                 Bitmap bmpResized = ScreenCapture.TransposeImageToVideoFrameSize((Bitmap)img);
 
-                bmpResized.Save(filename, format);
-                img.Dispose();
-                img = null;
-                bmpResized.Dispose();
-                bmpResized = null;
+                try
+                {
+                    bmpResized.Save(filename, format);
+                }
+                finally
+                {
+                    img.Dispose();
+                    img = null;
+                    bmpResized.Dispose();
+                    bmpResized = null;
+                }
             }
             catch (System.Exception e)
             {
-                // Logging failures are ignored too, so this path returns normally. The caller
-                // cannot tell whether the file was written.
+                // A logging failure is ignored; the error then reaches the caller, who can tell
+                // that the file was not written.
                 try
                 {
                     Logger.Debug(e.Message + " stack " + e.StackTrace);
@@ -259,6 +265,7 @@ namespace Fenvolio.Utils.Capture
                 catch
                 {
                 }
+                throw;
             }
         }
 
@@ -348,11 +355,17 @@ namespace Fenvolio.Utils.Capture
             // The cast holds because CaptureWindow builds its result with FromHbitmap, which
             // returns a Bitmap.
             Bitmap bmpResized = ScreenCapture.TransposeImageToVideoFrameSize((Bitmap)img);
-            bmpResized.Save(filename, format);
-            bmpResized.Dispose();
-            bmpResized = null;
-            img.Dispose();
-            img = null;
+            try
+            {
+                bmpResized.Save(filename, format);
+            }
+            finally
+            {
+                bmpResized.Dispose();
+                bmpResized = null;
+                img.Dispose();
+                img = null;
+            }
         }
 
 
@@ -370,11 +383,17 @@ namespace Fenvolio.Utils.Capture
             currentWindowHandle = handle;
             Image img = CaptureScreen(controlsList);
             Bitmap bmpResized = ScreenCapture.TransposeImageToVideoFrameSize((Bitmap)img);
-            bmpResized.Save(filename, format);
-            img.Dispose();
-            img = null;
-            bmpResized.Dispose();
-            bmpResized = null;
+            try
+            {
+                bmpResized.Save(filename, format);
+            }
+            finally
+            {
+                img.Dispose();
+                img = null;
+                bmpResized.Dispose();
+                bmpResized = null;
+            }
 
         }
         #endregion

@@ -86,6 +86,7 @@ namespace Fenvolio.Utils.Config
                         Microsoft.Win32.RegistryKey key = hklm.OpenSubKey(@"Software\QuavoVex\QlipBoard");
                         // A missing key or value throws here and falls through to the catch block.
                         string curVer = key.GetValue("CURRENTVERSION").ToString();
+                        key.Close();
                         key = hklm.OpenSubKey(@"Software\QuavoVex\QlipBoard\" + curVer);
                         key.GetValue("InstalledBy");
                         iUserName = key.GetValue("InstalledBy").ToString();

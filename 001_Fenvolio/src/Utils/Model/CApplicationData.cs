@@ -697,15 +697,12 @@ namespace Fenvolio.Utils.Model
         {
             get
             {
-                // Derived from the pen colour with alpha 80, so it always follows PenColor; the
-                // markerColor field is not read.
-                return Color.FromArgb(80, penColor);
+                // The marker colour at alpha 80, so the marker stays see-through.
+                return Color.FromArgb(80, markerColor);
             }
             set
             {
-                // Sets penColor without raising OnPenColorChange, so listeners are not told about
-                // this change.
-                penColor = value;
+                markerColor = value;
             }
         }
         // for making sure that the recording will be stopped when 
