@@ -19,7 +19,7 @@ namespace PostUninstallAction
         /// </summary>
         private const int MOVEFILE_DELAY_UNTIL_REBOOT = 0x4;
 
-        [DllImport("kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
+        [DllImport("kernel32.dll", CharSet = CharSet.Unicode)]
         private static extern bool MoveFileEx(string lpExistingFileName, string lpNewFileName, int dwFlags);
 
         static void Main(string[] args)
