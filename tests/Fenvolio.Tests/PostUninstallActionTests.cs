@@ -27,7 +27,7 @@ namespace Fenvolio.Tests
             installFolder = Path.Combine(root, "Install");
             eventLogFolder = Path.Combine(root, "EventLog");
             qlippitsFolder = Path.Combine(Path.Combine(root, "Home"), "My Qlippits");
-            string buildOutput = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "Fenvolio.Tests"), "002_PostUninstallAction");
+            string buildOutput = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "Fenvolio.Tests"), "PostUninstallAction");
             Directory.CreateDirectory(installFolder);
             foreach (string file in Directory.GetFiles(buildOutput))
             {
