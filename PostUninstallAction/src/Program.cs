@@ -168,21 +168,21 @@ namespace PostUninstallAction
            {
                // Get classes root registry key.
                RegistryKey rk = Registry.ClassesRoot;
-               RegistryKey y = rk.OpenSubKey(Extension, true);
+               RegistryKey extensionKey = rk.OpenSubKey(Extension, true);
                // The extension's default value gives the ProgID whose shellex handlers hold the
                // menu entry.
-               String Temp = (String)y.GetValue("");
-               y.Close();
+               String progId = (String)extensionKey.GetValue("");
+               extensionKey.Close();
 	
 	           // Get shellex\ContextMenuHandlers registry key.
-	           RegistryKey tempRk;
+	           RegistryKey handlersKey;
                    
-               tempRk = rk.OpenSubKey(Temp + "\\shellex\\ContextMenuHandlers\\", true);
+               handlersKey = rk.OpenSubKey(progId + "\\shellex\\ContextMenuHandlers\\", true);
 	            
                // With false as the second argument, an already missing entry is not treated as an
                // error.
-               tempRk.DeleteSubKey("Import into QlipBoard" , false);
-               tempRk.Close();
+               handlersKey.DeleteSubKey("Import into QlipBoard" , false);
+               handlersKey.Close();
 
            }
            catch (Exception ex)

@@ -44,17 +44,17 @@ namespace Fenvolio.Utils.Capture
 			// Preference, library, favorites, upload and advert data sit under the shared user
 			// folder, while images and video go under the folder returned with the process id, so
 			// two running copies never share capture files.
-			String qlikitdocspath = Helper.GetUserFolderPath();
-		    String unqlikitdocspath = Helper.GetUserFolderPathWithPID();
+			String userFolderPath = Helper.GetUserFolderPath();
+		    String userFolderPathWithPID = Helper.GetUserFolderPathWithPID();
 
-		    CApplicationData.UserImageDataPath = unqlikitdocspath + "\\Images";
-			CApplicationData.UserVideoDataPath = unqlikitdocspath + "\\Video";
-			CApplicationData.UserPreferenceDataPath = qlikitdocspath + "\\Preference";
-            CApplicationData.UserLibraryDataPath = qlikitdocspath + "\\Library";
-            CApplicationData.UserLibraryImagesDataPath = qlikitdocspath + "\\Library\\Images";
-            CApplicationData.UserFavoritesDataPath = qlikitdocspath + "\\Favorites";
-            CApplicationData.UserUploadDataPath = qlikitdocspath + "\\Upload";
-            CApplicationData.UserAdvtPath = qlikitdocspath + "\\Advt";
+		    CApplicationData.UserImageDataPath = userFolderPathWithPID + "\\Images";
+			CApplicationData.UserVideoDataPath = userFolderPathWithPID + "\\Video";
+			CApplicationData.UserPreferenceDataPath = userFolderPath + "\\Preference";
+            CApplicationData.UserLibraryDataPath = userFolderPath + "\\Library";
+            CApplicationData.UserLibraryImagesDataPath = userFolderPath + "\\Library\\Images";
+            CApplicationData.UserFavoritesDataPath = userFolderPath + "\\Favorites";
+            CApplicationData.UserUploadDataPath = userFolderPath + "\\Upload";
+            CApplicationData.UserAdvtPath = userFolderPath + "\\Advt";
 		    // All folders are created in one try block, so the first failure skips every folder
 		    // after it. The exception is logged and the constructor still returns, which leaves
 		    // later writes to fail on their own. CreateDirectory does nothing when a folder

@@ -225,12 +225,12 @@ namespace Fenvolio.Utils.Model
         /// <summary>
         /// Starts as Installed, so the Type element holds that text unless a caller changes it.
         /// </summary>
-        private string installed = "Installed";
+        private string type = "Installed";
         [XmlElement("Type")]
         public string Type
         {
-            get { return installed; }
-            set { installed = value; }
+            get { return type; }
+            set { type = value; }
         }
 
         private ArrayList fenvolioGeneratedList = null;
@@ -344,11 +344,11 @@ namespace Fenvolio.Utils.Model
         {
             string strRetVal = "";
             // A serializer is built on every call from the runtime type.
-            XmlSerializer x = new XmlSerializer(this.GetType());
+            XmlSerializer serializer = new XmlSerializer(this.GetType());
 
             using (System.IO.StringWriter sw = new System.IO.StringWriter())
             {
-                x.Serialize(sw, this);
+                serializer.Serialize(sw, this);
                 strRetVal = sw.ToString();
             }
             // Order matters. With the usual xmlns:xsi then xmlns:xsd order, removing xsd first

@@ -32,28 +32,28 @@ namespace Fenvolio.Narrator.Infrastructure.Helper
                         // Each Features element replaces the earlier Features object, so only the
                         // last one counts.
                         pref.Features = new Features();
-                        foreach (XmlNode node1 in node.ChildNodes)
+                        foreach (XmlNode featureNode in node.ChildNodes)
                         {
-                            if (node1.NodeType == System.Xml.XmlNodeType.Element)
+                            if (featureNode.NodeType == System.Xml.XmlNodeType.Element)
                             {
-                                if (node1.Name == "Undo")
+                                if (featureNode.Name == "Undo")
                                 {
                                     // Convert.ToBoolean accepts only "True" or "False",
                                     // case-insensitive; any other text throws and stops the
                                     // section from loading.
-                                    pref.Features.Undo = Convert.ToBoolean(node1.InnerText);
+                                    pref.Features.Undo = Convert.ToBoolean(featureNode.InnerText);
                                 }
-                                else if (node1.Name == "DeleteMenu")
+                                else if (featureNode.Name == "DeleteMenu")
                                 {
-                                    pref.Features.DeleteMenu = Convert.ToBoolean(node1.InnerText);
+                                    pref.Features.DeleteMenu = Convert.ToBoolean(featureNode.InnerText);
                                 }
-                                else if (node1.Name == "HelpMenu")
+                                else if (featureNode.Name == "HelpMenu")
                                 {
-                                    pref.Features.HelpMenu = Convert.ToBoolean(node1.InnerText);
+                                    pref.Features.HelpMenu = Convert.ToBoolean(featureNode.InnerText);
                                 }
-                                else if (node1.Name == "ShareMenu")
+                                else if (featureNode.Name == "ShareMenu")
                                 {
-                                    pref.Features.ShareMenu = Convert.ToBoolean(node1.InnerText);
+                                    pref.Features.ShareMenu = Convert.ToBoolean(featureNode.InnerText);
                                 }
                             }
                         }
