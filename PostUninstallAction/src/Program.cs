@@ -37,13 +37,11 @@ namespace PostUninstallAction
 
             try
             {
-                string filePath = (Application.StartupPath).Replace(@"\", @"\\")+ @"\\";
-
                 // Unregistration runs before the folder delete because it loads
                 // ContextMenuListener.dll from the startup folder.
                 UnregisterServer();
 
-                string ProgramPath = Application.StartupPath.ToString();
+                string ProgramPath = Application.StartupPath;
 
                 // The length check over 4 keeps a drive root such as "C:\" from being deleted
                 // recursively.

@@ -99,12 +99,11 @@ namespace Fenvolio.Utils.Capture
             try
             {
 
-                string[] emptyStringArray = null;
                 // Zero is passed as the handle for a full desktop grab.
                 currentWindowHandle = IntPtr.Zero;
 
                 logger.Debug("Capturing image:" + filename + " Handle: " + currentWindowHandle);
-                imageCapture.CaptureScreenToFile(filename, imageFormat, emptyStringArray, currentWindowHandle);
+                imageCapture.CaptureScreenToFile(filename, imageFormat, null, currentWindowHandle);
                 
             }
             catch (Exception e)
@@ -141,12 +140,11 @@ namespace Fenvolio.Utils.Capture
             try
             {
 
-                string[] emptyStringArray = null;
                 // The stored handle is reset; the debug line logs hWnd, the window captured.
                 currentWindowHandle = IntPtr.Zero;
                 logger.Debug("Capturing image:" + filename + " Handle: " + hWnd);
                 // Unlike the desktop capture, this call uses the handle passed in.
-                imageCapture.CaptureWindowToFile(filename, imageFormat, emptyStringArray, hWnd);
+                imageCapture.CaptureWindowToFile(filename, imageFormat, null, hWnd);
                
             }
             catch (Exception e)

@@ -239,7 +239,6 @@ namespace Fenvolio.Utils.Capture
 
             try
             {
-                Bitmap bmpOrg = (Bitmap)img;
                 Bitmap bmpResized = ScreenCapture.TransposeImageToVideoFrameSize((Bitmap)img);
 
                 try

@@ -88,7 +88,6 @@ namespace Fenvolio.Utils.Config
                         string curVer = key.GetValue("CURRENTVERSION").ToString();
                         key.Close();
                         key = hklm.OpenSubKey(@"Software\QuavoVex\QlipBoard\" + curVer);
-                        key.GetValue("InstalledBy");
                         iUserName = key.GetValue("InstalledBy").ToString();
                         key.Close();
                         hklm.Close();

@@ -490,8 +490,7 @@ namespace Fenvolio.Utils.Model
             {
                 // Bytes per millisecond of audio, e.g. 44100 Hz * 16 bits * 2 channels / 8000 =
                 // 176.
-                int key = (audioFrequencyRate * audioBits * audioNoChannel / 8000);
-                return key;
+                return audioFrequencyRate * audioBits * audioNoChannel / 8000;
             }
         }
 
