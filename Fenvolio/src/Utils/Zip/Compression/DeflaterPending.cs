@@ -7,7 +7,7 @@ namespace Fenvolio.Utils.Zip.Compression
         /// <summary>
         /// Fixed capacity of 65536 (64 × 1024) for pending deflate output.
         /// </summary>
-        public DeflaterPending() : base(65536)
+        public DeflaterPending() : base(DeflaterConstants.PENDING_BUF_SIZE)
         {
         }
     }
