@@ -116,7 +116,7 @@ namespace Fenvolio.Utils.Capture
                     logger.Error("imageCapture err" + e.Message + " : " + e.StackTrace);
                     filename = "";
                 }
-                catch (Exception e1)
+                catch (Exception)
                 {
                 }
             }
@@ -155,7 +155,7 @@ namespace Fenvolio.Utils.Capture
                     logger.Error("imageCapture err" + e.Message + " : " + e.StackTrace);
                     filename = "";
                 }
-                catch (Exception e1)
+                catch (Exception)
                 {
                 }
             }
