@@ -13,7 +13,7 @@ namespace Fenvolio.Tests
     public class PostUninstallActionTests : IDisposable
     {
         private const string APPROVED_KEY = @"Software\Microsoft\Windows\CurrentVersion\Shell Extensions\Approved";
-        private const string APPROVED_VALUE = "{2058F192-5308-4c49-83B2-7FC226644924}";
+        private const string APPROVED_VALUE = Fenvolio.Utils.Constants.FENVOLIO_CONTEXT_MENU_CLSID;
         private const string PRODUCT_KEY = @"Software\QuavoVex\QlipBoard";
         private static readonly string[] Extensions = { ".WMV", ".Jpeg", ".Png", ".Gif", ".Bmp" };
 
